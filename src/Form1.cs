@@ -93,27 +93,34 @@ namespace Sleeping_Dogs_Checksum_Fixer
         {
             var R = new Reader(FilePath, Endian.Little, 0L, FileAccess.Read, FileShare.ReadWrite);
             var Rbe = new Reader(FilePath, Endian.Big, 0L, FileAccess.Read, FileShare.ReadWrite);
-            R.Position = 0L;
-            Label1.Text = Conversions.ToString(R.ReadInt32());
-            if (Operators.CompareString(Label1.Text, "844121161", false) == 0)
+            try
             {
-                Panel1.Visible = true;
-                Rbe.Position = checked(R.Length - 4L);
-                TextBox1.Text = Rbe.ReadHex(4);
+                R.Position = 0L;
+                Label1.Text = Conversions.ToString(R.ReadInt32());
+                if (Operators.CompareString(Label1.Text, "844121161", false) == 0)
+                {
+                    Panel1.Visible = true;
+                    Rbe.Position = checked(R.Length - 4L);
+                    TextBox1.Text = Rbe.ReadHex(4);
+                }
+                else if (Operators.CompareString(Label1.Text, "844121161", false) > 0)
+                {
+                    ToolStripStatusLabel1.Text = "Done!";
+                    _ = Interaction.MsgBox("Attention! It's IMPOSSIBLE to check the CRC of both consoles/computer at same time" + Constants.vbCrLf + Constants.vbCrLf + "This is because each consoles version have each own header format", MsgBoxStyle.Exclamation, "Consoles format Detected!");
+                    Panel1.Visible = false;
+                }
+                else if (Operators.CompareString(Label1.Text, "844121161", false) < 0)
+                {
+                    ToolStripStatusLabel1.Text = "Done!";
+                    _ = Interaction.MsgBox("Attention! It's IMPOSSIBLE to check the CRC of both consoles/computer at same time" + Constants.vbCrLf + Constants.vbCrLf + "This is because each consoles version have each own header format", MsgBoxStyle.Exclamation, "Consoles format Detected!");
+                    Panel1.Visible = false;
+                }
             }
-            else if (Operators.CompareString(Label1.Text, "844121161", false) > 0)
+            finally
             {
-                ToolStripStatusLabel1.Text = "Done!";
-                _ = Interaction.MsgBox("Attention! It's IMPOSSIBLE to check the CRC of both consoles/computer at same time" + Constants.vbCrLf + Constants.vbCrLf + "This is because each consoles version have each own header format", MsgBoxStyle.Exclamation, "Consoles format Detected!");
-                Panel1.Visible = false;
+                R.Close(true, false);
+                Rbe.Close(true, false);
             }
-            else if (Operators.CompareString(Label1.Text, "844121161", false) < 0)
-            {
-                ToolStripStatusLabel1.Text = "Done!";
-                _ = Interaction.MsgBox("Attention! It's IMPOSSIBLE to check the CRC of both consoles/computer at same time" + Constants.vbCrLf + Constants.vbCrLf + "This is because each consoles version have each own header format", MsgBoxStyle.Exclamation, "Consoles format Detected!");
-                Panel1.Visible = false;
-            }
-            R.Close(true, false);
         }
 
         private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

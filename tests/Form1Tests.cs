@@ -86,6 +86,10 @@ public class Form1Tests
             Assert.Empty(Captions(() => form.ReadFile(path)));
             Assert.True(form.Panel1.Visible);
             Assert.Equal("41424344", form.TextBox1.Text);
+            using (File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+            var empty = Path.GetTempFileName();
+            Assert.Throws<EndOfStreamException>(() => form.ReadFile(empty));
+            using (File.Open(empty, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
         }
     }
 
