@@ -45,7 +45,7 @@ namespace Sleeping_Dogs_Checksum_Fixer
             Array.Copy(fileBytes, 0x34L, buff, 0L, length);
             var num = uint.MaxValue;
             foreach (var val in buff)
-                num = num << 8 ^ table[checked((int)(uint)((num >> 24 ^ val) & byte.MaxValue))];
+                num = num << 8 ^ table[(num >> 24 ^ val) & byte.MaxValue];
             buff = BitConverter.GetBytes(num);
             Array.Reverse(buff);
             return buff;
